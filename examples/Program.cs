@@ -3,7 +3,6 @@ namespace Example
     #region Using directives
     using System;
     using System.Globalization;
-    using Installer;
     using UninstResources;
     #endregion
 
@@ -14,7 +13,6 @@ namespace Example
     {
         public static void Main(string[] args)
         {
-            UninstallResources resources = new UninstallResources();
             if (args.Length > 0)
             {
                 ResourceUninst.Culture = new CultureInfo(args[0]);
